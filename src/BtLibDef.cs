@@ -1803,12 +1803,12 @@ public struct BITMAP
 /// <para>　BITMAPINFOHEADER の後に、 BITMAPINFOHEADER.biBitCount の容量分をオ</para>
 /// <para>　フセットさせ、その先に RGBQUAD 構造体が必要</para>
 /// </remarks>
-[StructLayout(LayoutKind.Sequential)]
+[StructLayout(LayoutKind.Sequential, Pack = 2)]
 public struct BITMAPFILEHEADER
 {
 	/// <summary>
-	/// Sequential layout with default packing puts 2 padding bytes after bfType, so Marshal.SizeOf
-	/// gives 16, while the on-disk bitmap file header is 14 bytes.
+	/// Packed to 2 as the bitmap file format defines it, so Marshal.SizeOf gives the on-disk 14 bytes
+	/// and bfSize follows bfType at offset 2.
 	/// </summary>
 	public ushort bfType;
 	public uint bfSize;
