@@ -1442,15 +1442,15 @@ public const uint BT_WLAN_SCANCHANNEL_CH136 = 0x00020000;
 public const uint BT_WLAN_SCANCHANNEL_CH140 = 0x00040000;
 
 /// <summary>
-/// W52 = 0xF covers CH36..CH48 (bits 0–3). W53 = 0xF0 covers CH52..CH64 (bits 4–7). W56 = 0x7FE00
-/// covers bits 9–18, CH104..CH140. W58 is bit 19.
+/// W52 = 0xF covers CH36..CH48 (bits 0–3). W53 = 0xF0 covers CH52..CH64 (bits 4–7). W56 = 0x7FF00
+/// covers bits 8–18, CH100..CH140. W58 is bit 19.
 /// </summary>
 public const uint BT_WLAN_SCANCHANNEL_W52 = 0x0000000f;
 public const uint BT_WLAN_SCANCHANNEL_W53 = 0x000000f0;
-public const uint BT_WLAN_SCANCHANNEL_W56 = 0x0007fe00;
+public const uint BT_WLAN_SCANCHANNEL_W56 = 0x0007ff00;
 public const uint BT_WLAN_SCANCHANNEL_W58 = 0x00080000;
 /// <summary>
-/// 0xFFFFF sets bits 0 to 19, which includes bit 8 (CH100) and bit 19 (W58).
+/// 0xFFFFF sets bits 0 to 19, the OR of W52, W53, W56 and W58.
 /// </summary>
 public const uint BT_WLAN_SCANCHANNEL_5GHZ_ALL = 0x000fffff;
 
