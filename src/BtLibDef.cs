@@ -368,10 +368,9 @@ public const uint BT_KEY_SHIFT = 1 << 27; // テンキー[Shift]
 /// </summary>
 public const uint BT_KEY_TAB_EX = 1 << 27; // テンキー[ＳｆｔTab(逆Tab)]
 /// <summary>
-/// (1 &lt;&lt; 27) - 1 = 0x07FFFFFF sets bits 0 to 26 only, so bit 27 (SHIFT / TAB_EX) is not
-/// included.
+/// (1 &lt;&lt; 28) - 1 = 0x0FFFFFFF sets bits 0 to 27, every key bit up to SHIFT / TAB_EX.
 /// </summary>
-public const uint BT_KEY_ALL = (1 << 27) - 1; // 本体しているキー指定
+public const uint BT_KEY_ALL = (1 << 28) - 1; // 本体しているキー指定
 public const uint BT_KEY_DISABLEALL = 0x00000000; // 指定無し
 /// <summary>
 /// All 32 bits set, which also covers bits above 27 that have no key assigned.
