@@ -70,6 +70,11 @@ static class Native
 		BitConverter.GetBytes(value).CopyTo(bytes, offset);
 	}
 
+	public static void Put(byte[] bytes, int offset, IntPtr pointer)
+	{
+		(IntPtr.Size == 8 ? BitConverter.GetBytes((long)pointer) : BitConverter.GetBytes((int)pointer)).CopyTo(bytes, offset);
+	}
+
 	public static void Put(byte[] bytes, int offset, string ascii)
 	{
 		System.Text.Encoding.ASCII.GetBytes(ascii).CopyTo(bytes, offset);

@@ -110,7 +110,7 @@ public class ScanTests
 		byte[] bytes = Native.Buffer<LibDef.BT_SCAN_OCR_REPORT_IMAGE>();
 		Assert.Equal(1000 + IntPtr.Size, bytes.Length);
 		Native.Put(bytes, 8 + 32 * 30 + 28, 480u);
-		BitConverter.GetBytes((long)bitmap).Take(IntPtr.Size).ToArray().CopyTo(bytes, 1000);
+		Native.Put(bytes, 1000, bitmap);
 		var image = Native.FromBytes<LibDef.BT_SCAN_OCR_REPORT_IMAGE>(bytes);
 		Assert.Equal(480, image.CharCorner30.topright_y);
 		Assert.Equal(bitmap, image.bitmap);
@@ -118,7 +118,7 @@ public class ScanTests
 		bytes = Native.Buffer<LibDef.BT_SCAN_OCR_REPORT_IMAGE2>();
 		Assert.Equal(2856 + IntPtr.Size, bytes.Length);
 		Native.Put(bytes, 8 + 32 * 88 + 28, 640u);
-		BitConverter.GetBytes((long)bitmap).Take(IntPtr.Size).ToArray().CopyTo(bytes, 2856);
+		Native.Put(bytes, 2856, bitmap);
 		var image2 = Native.FromBytes<LibDef.BT_SCAN_OCR_REPORT_IMAGE2>(bytes);
 		Assert.Equal(640, image2.CharCorner88.topright_y);
 		Assert.Equal(bitmap, image2.bitmap);
