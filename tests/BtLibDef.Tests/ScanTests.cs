@@ -187,7 +187,7 @@ public class ScanTests
 			Assert.Equal(4 + 12 * (n - 1), Native.Offset<LibDef.BT_SCAN_OCR_STR_OUTPUT_FMT>("key_" + n.ToString("D2")));
 		var format = new LibDef.BT_SCAN_OCR_STR_OUTPUT_FMT { valid = 1, rsv1 = 7 };
 		format.key_50.keyword = new byte[LibDef.BT_SCAN_OCR_MAX_OUT_FMT_KEYWORD_LENGTH + 1];
-		System.Text.Encoding.ASCII.GetBytes("EXP.DATE:1").CopyTo(format.key_50.keyword, 0);
+		Native.Put(format.key_50.keyword, 0, "EXP.DATE:1");
 		byte[] bytes = Native.ToBytes(format);
 		Assert.Equal("EXP.DATE:1", Native.Ascii(bytes, 592, 10));
 		var back = Native.FromBytes<LibDef.BT_SCAN_OCR_STR_OUTPUT_FMT>(bytes);
