@@ -2435,7 +2435,7 @@ public struct BT_SCAN_FD_SET_PARAM
 	/// The native layout holds exactly 4 entries inline, so the managed array needs 4 elements
 	/// before it is marshaled.
 	/// </summary>
-	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+	[MarshalAs(UnmanagedType.ByValArray, SizeConst = (int)BT_SCAN_FD_CODESET_MAX)]
 	public BT_SCAN_FD_CODESET_PARAM[] codeset;
 }
 #endregion
@@ -2468,7 +2468,7 @@ public struct BT_SCAN_OCR_REPORT
 	/// <summary>
 	/// 30 entries, one per character, matching BT_SCAN_OCR_CHAR_RANGE_MAX.
 	/// </summary>
-	[MarshalAs(UnmanagedType.ByValArray, SizeConst=30)]
+	[MarshalAs(UnmanagedType.ByValArray, SizeConst=(int)BT_SCAN_OCR_CHAR_RANGE_MAX)]
 	public uint[] CharAttention;
 	public int FormatNumber;
 	/// <summary>
@@ -2489,7 +2489,7 @@ public struct BT_SCAN_OCR_REPORT2
 	/// <summary>
 	/// 88 entries match BT_SCAN_OCR_CHAR_RANGE_MAX2 (0x58).
 	/// </summary>
-	[MarshalAs(UnmanagedType.ByValArray, SizeConst=88)]
+	[MarshalAs(UnmanagedType.ByValArray, SizeConst=(int)BT_SCAN_OCR_CHAR_RANGE_MAX2)]
 	public uint[] CharAttention;
 	public int FormatNumber;
 	public uint SourceDataLen;
@@ -2793,7 +2793,7 @@ public struct BT_SCAN_OCR_REPORT_MULTI_STR_INFO
 	/// the outer struct.
 	/// </summary>
 	public uint DataFormat;
-	[MarshalAs(UnmanagedType.ByValArray, SizeConst=30)]
+	[MarshalAs(UnmanagedType.ByValArray, SizeConst=(int)BT_SCAN_OCR_CHAR_RANGE_MAX)]
 	public uint[] CharAttention;
 	public int FormatNumber;
 	public uint SourceDataLen;
